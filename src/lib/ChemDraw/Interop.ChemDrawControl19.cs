@@ -26,4 +26,23 @@ namespace ChemDrawControl19 {
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Table Item([In()] int index);
     }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("B8F1775A-9F68-479F-B77A-784566EFD071")]
+    public interface IChemDrawTables : System.Collections.IEnumerable {
+        
+        [DispId(0)]
+        Table Item(int index);
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("B8F1775A-9F68-479F-B77A-784566EFD071")]
+    [CoClassAttribute(typeof(TablesClass))]
+    public interface Tables : IChemDrawTables {
+    }
+    
+    [ComImportAttribute()]
+    [GuidAttribute("3BCBE82D-525D-41E6-AB83-4B7FB95F3729")]
+    public interface Table {
+    }
 }
